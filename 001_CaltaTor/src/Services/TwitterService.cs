@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using RestSharp;
+using CaltaTor.Models;
+
+namespace CaltaTor.Services
+{
+    /// <summary>
+    /// Twitter service call
+    /// </summary>
+    public class TwitterService
+    {
+        public List<Tweet> GetLatest() {
+            
+            var request = new RestRequest("1/statuses/public_timeline.json", Method.GET);
+            var client = new RestClient("https://api.twitter.com/");
+          
+            // Execute reports network and HTTP failures in the response instead of throwing; Data
+            // may then be null.
+            var data =  client.Execute<List<Tweet>>(request);
+
+            return data.Data;
+        }
+    }
+}
