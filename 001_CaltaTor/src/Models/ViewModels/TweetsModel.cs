@@ -8,6 +8,12 @@ namespace CaltaTor.Models.ViewModels
     {
         public List<TweetModel> Tweets { get; set; }
         /// <summary>
+        /// Every latest tweet, unfiltered.
+        /// </summary>
+        public TweetsModel() : this(null)
+        {
+        }
+        /// <summary>
         /// Overload constructor to make result filter
         /// </summary>
         /// <param name="name">filtered string, twitter name</param>
