@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Configuration;
 using RestSharp;
 using CaltaTor.Models;
 
@@ -12,7 +13,8 @@ namespace CaltaTor.Services
         public List<Tweet> GetLatest() {
             
             var request = new RestRequest("1/statuses/public_timeline.json", Method.GET);
-            var client = new RestClient("https://api.twitter.com/");
+            // The appSettings key TwitterApi points the client at another host, such as a stand-in.
+            var client = new RestClient(ConfigurationManager.AppSettings["TwitterApi"] ?? "https://api.twitter.com/");
           
             // Execute reports network and HTTP failures in the response instead of throwing; Data
             // may then be null.
