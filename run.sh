@@ -5,11 +5,11 @@
 set -e
 cd "$(dirname "$0")"
 dotnet build stubs/TwitterApi
-dotnet build 001_CaltaTor/src
 (cd stubs/TwitterApi && exec dotnet bin/Debug/net10.0/TwitterApi.dll) &
 trap 'kill $(jobs -p)' EXIT
 for i in $(seq 50); do (: > /dev/tcp/127.0.0.1/5080) 2> /dev/null && break; sleep 0.2; done
 if [ "$1" = start ]; then
+    dotnet build 001_CaltaTor/src
     fastcgi-mono-server4 /applications=/:"$PWD/001_CaltaTor/src" /socket=tcp:127.0.0.1:9000 &
     nginx -c "$PWD/nginx.conf"
 else
