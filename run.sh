@@ -9,9 +9,9 @@ dotnet build stubs/TwitterApi
 trap 'kill $(jobs -p)' EXIT
 for i in $(seq 50); do (: > /dev/tcp/127.0.0.1/5080) 2> /dev/null && break; sleep 0.2; done
 if [ "$1" = start ]; then
-    dotnet build 001_CaltaTor/src
-    fastcgi-mono-server4 /applications=/:"$PWD/001_CaltaTor/src" /socket=tcp:127.0.0.1:9000 &
+    dotnet build CaltaTor
+    fastcgi-mono-server4 /applications=/:"$PWD/CaltaTor" /socket=tcp:127.0.0.1:9000 &
     nginx -c "$PWD/nginx.conf"
 else
-    dotnet test 002_CaltaTorTests/src
+    dotnet test CaltaTorTests
 fi
