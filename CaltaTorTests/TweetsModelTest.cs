@@ -2,17 +2,17 @@ using System;
 using System.Linq;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
-using CaltaTor.Models;
+using CaltaTor.Models.ViewModels;
 
 namespace CaltaTor.Tests
 {
     [TestClass]
-    public class UnitTest1
+    public class TweetsModelTest
     {
         [TestMethod]
         public void TestTweetsModel()
         {
-            Models.ViewModels.TweetsModel model = new Models.ViewModels.TweetsModel();
+            var model = new TweetsModel();
             // Constructing the model must already fill Tweets; an empty list fails, a null list
             // throws instead.
             Assert.AreNotEqual(0, model.Tweets.Count, "Tweet Failed");
