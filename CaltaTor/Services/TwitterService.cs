@@ -18,9 +18,9 @@ namespace CaltaTor.Services
           
             // Execute reports network and HTTP failures in the response instead of throwing; Data
             // may then be null.
-            var data =  client.Execute<List<Tweet>>(request);
+            var response = client.Execute<List<Tweet>>(request);
 
-            return data.Data;
+            return response.Data;
         }
     }
 }

@@ -26,10 +26,8 @@ namespace CaltaTor.Models.ViewModels
             try
             {
                 // used a service to retrieve newest tweets.
-                var ts = new TwitterService();
-
                 // Null on a failed request; the resulting exception is swallowed below.
-                var data = ts.GetLatest();
+                var data = new TwitterService().GetLatest();
                 if (string.IsNullOrEmpty(name))
                 {
                     Tweets.AddRange(data.Select(x => new TweetModel() { Username = x.User.Name, Message = x.Text }));
